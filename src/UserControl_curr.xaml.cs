@@ -27,8 +27,7 @@ namespace PowerTool
             {
                 val = ucurr.max;
             }
-            int temp = (int)((float)((val - ucurr.min)) / (float)(ucurr.max - ucurr.min) * 180.0f + 270.0f) % 360;
-            ucurr.arc = temp;
+            ucurr.arc = (int)((float)(val - ucurr.min) / (ucurr.max - ucurr.min) * 180.0f + 270.0f) % 360;
         }
     }
 }
