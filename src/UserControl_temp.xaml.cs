@@ -10,7 +10,7 @@ namespace PowerTool
 
         int stable = 0;
         int rval = 0;
-        int arc_radius = 0;
+        int lean = 0;
         int direction = 0;
 
         public UserControl_temp()
@@ -35,11 +35,11 @@ namespace PowerTool
             }
             else
             {
-                if (val > rval + arc_radius)
+                if (val > rval + lean)
                 {
                     direction = 1;
                 }
-                else if (val < rval + arc_radius)
+                else if (val < rval + lean)
                 {
                     direction = -1;
                 }
@@ -49,18 +49,18 @@ namespace PowerTool
             utemp.fvalue = (val - 2730) / 10.0f;
             if (direction == 1)
             {
-                if (arc_radius < 50)
+                if (lean < 50)
                 {
-                    arc_radius++;
-                    utemp.arc = arc_radius;
+                    lean++;
+                    utemp.arc = lean;
                 }
             }
             else if (direction == -1)
             {
-                if (arc_radius > -50)
+                if (lean > -50)
                 {
-                    arc_radius--;
-                    utemp.arc = arc_radius;
+                    lean--;
+                    utemp.arc = lean;
                 }
             }
         }
